@@ -8,10 +8,10 @@ public partial class Default : System.Web.UI.Page {
             dataObject = new DataTable();
             dataObject.Columns.Add("ID");
             dataObject.Columns.Add("Item");
-            dataObject.Columns.Add("Date", typeof(System.DateTime));
+            dataObject.Columns.Add("Date", typeof(DateTime));
             // Runs i from 1 to 7, so the seven rows get IDs 1–7 and dates one to seven days ahead.
             for (int i = 1; i < 8; i++) {
-                dataObject.Rows.Add(i, ("Item" + i.ToString()), DateTime.Now.AddDays(i));
+                dataObject.Rows.Add(i, "Item" + i, DateTime.Now.AddDays(i));
             }
             RadGrid1.DataSource = dataObject;
         }
