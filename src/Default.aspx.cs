@@ -19,6 +19,6 @@ public partial class Default : System.Web.UI.Page {
     protected void grdLAL_SelectedIndexChanged(object sender, EventArgs e) {
         // Takes the last entry of SelectedIndexes, so at least one row must be selected; with
         // none, index -1 throws.
-        int ID = Convert.ToInt32(RadGrid1.SelectedIndexes[RadGrid1.SelectedIndexes.Count - 1]);
+        int index = Convert.ToInt32(RadGrid1.SelectedIndexes[RadGrid1.SelectedIndexes.Count - 1]);
     }
 }
